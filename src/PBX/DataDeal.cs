@@ -55,6 +55,22 @@ namespace PBX
         Months
     }
     /// <summary>
+    /// A channel's state; 0, the default, is idle.
+    /// </summary>
+    public enum APP_USER_STATUS
+    {
+        USER_IDLE = 0
+    }
+    public class language_matchingWords { }
+    public class languageVocModel { }
+    public class RoamingModel { }
+    public class downVocModel { }
+    public class RecordMemBlockVocModel { }
+    public class PlayMemBlockVocModel { }
+    public class OtherPath { }
+    public class PlayAnwerVocModel { }
+    public class AudioDataProvider { }
+    /// <summary>
     /// Complete per-line call state. Because this is a struct, assigning it or passing it by value
     /// copies every int, bool and string field. The StringBuilder, List, Timer, WebSocket, DataSet
     /// and buffer fields are references, so a copy still shares those objects with the original. An

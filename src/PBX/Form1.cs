@@ -33,6 +33,18 @@ namespace PBX
         {
             this.InitializeComponent();
         }
+        private void HidToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Hide();
+        }
+        private void ViewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Show();
+        }
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
         /// <summary>
         /// 537 is 0x0219, the message Windows broadcasts to top-level windows when devices are
         /// added or removed.
