@@ -155,8 +155,12 @@ namespace PBX
         [DllImport("SHP_A3.dll", EntryPoint = "SsmGetBoardModel")]
         public static extern int SsmGetBoardModel(int nBId);
 
+        /// <summary>
+        /// Returns a pointer to the board library's own buffer: read it with
+        /// Marshal.PtrToStringAnsi and never free it.
+        /// </summary>
         [DllImport("SHP_A3.dll", EntryPoint = "SsmGetLastErrMsgA")]
-        public static extern string SsmGetLastErrMsgA();
+        public static extern IntPtr SsmGetLastErrMsgA();
 
         [DllImport("SHP_A3.dll", EntryPoint = "SsmGetLastErrMsg")]
         public static extern void SsmGetLastErrMsg(System.Text.StringBuilder Errmsg);
