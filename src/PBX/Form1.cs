@@ -15,7 +15,7 @@ using RestSharp;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using System.Web;
-using AipSdk;
+using Baidu.Aip;
 using System.Media;
 
 namespace PBX
